@@ -581,7 +581,7 @@ namespace ValidaLayout
                 Filter = "Excel (*.xlsx)|*.xlsx",
                 FilterIndex = 1,
                 Multiselect = false,
-                InitialDirectory = "outputpath"
+                InitialDirectory = outputPath
             };
             if (openFileDialog1.ShowDialog() != DialogResult.OK)
                 return;

@@ -1,0 +1,10 @@
+namespace ValidaLayout.Forms
+{
+    public class FrmConfiguration : FrmGrid
+    {
+        public FrmConfiguration()
+        {
+            Bind(model.Configuration, "Configurações");
+        }
+    }
+}

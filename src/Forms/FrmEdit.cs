@@ -1,0 +1,12 @@
+namespace ValidaLayout.Forms
+{
+    /// <summary>Opens the layout it is given in the layout form and saves it in place.</summary>
+    public class FrmEdit : FrmLayoutEdit
+    {
+        public FrmEdit(int layoutId)
+        {
+            Text = "Editar Layout";
+            Open(model.Layout.Find(layoutId));
+        }
+    }
+}
