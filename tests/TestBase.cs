@@ -120,28 +120,31 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs the action and hands each dialog it opens to the next answer. A message box is
-        /// answered by pressing its button for the DialogResult given; its text goes to messages.
+        /// Runs the action and hands each dialog it opens to the next answer: an Action runs in the
+        /// dialog; a DialogResult presses that button of a message box and keeps its text in messages.
+        /// A dialog with no answer left is closed and fails the test.
         /// </summary>
         protected void WithDialogs(Action action, params object[] answers)
         {
             var pending = new Queue<object>(answers);
-            var seen = new HashSet<Form>();
+            var seen = new List<Form>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != main && f.Visible && !seen.Contains(f));
-                if (form == null || pending.Count == 0)
+                if (form == null)
                     return;
                 seen.Add(form);
-                var answer = pending.Dequeue();
-                if (answer is DialogResult result)
+                var answer = pending.Count > 0 ? pending.Dequeue() : null;
+                if (answer is Action<Form> work)
+                    form.BeginInvoke(work, form); // after this tick, so that the timer answers the dialogs it opens
+                else if (answer == null || form.GetType().Name != "MessageBoxForm")
+                    form.Close();
+                else
                 {
                     messages.Add(Get<string>("msgbox_text", form));
-                    Get<Button[]>("buttons", form).First(b => b != null && b.Text.Replace("&", "") == result.ToString()).PerformClick();
+                    Get<Button[]>("buttons", form).First(b => b?.Text.Replace("&", "") == answer.ToString()).PerformClick();
                 }
-                else // after this tick, so that the timer can answer the dialogs the answer opens
-                    form.BeginInvoke((Action<Form>)answer, form);
             };
             timer.Start();
             try
@@ -152,7 +155,7 @@ namespace Tests
             {
                 timer.Dispose();
             }
-            Assert.That(pending, Is.Empty, "dialogs not shown");
+            Assert.That(seen.Count, Is.EqualTo(answers.Length), "dialogs shown");
         }
 
         protected static string Workbook(string path, params DataTable[] sheets)

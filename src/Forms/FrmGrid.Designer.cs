@@ -71,8 +71,8 @@ namespace ValidaLayout.Forms
 
         }
 
-        private System.Windows.Forms.DataGridView grid;
-        private System.Windows.Forms.Button btnNew;
-        private System.Windows.Forms.Button btnSave;
+        protected System.Windows.Forms.DataGridView grid;
+        protected System.Windows.Forms.Button btnNew;
+        protected System.Windows.Forms.Button btnSave;
     }
 }

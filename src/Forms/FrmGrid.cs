@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace ValidaLayout.Forms
 {
     /// <summary>
-    /// Shows the rows of one table in a grid where the user adds, changes and deletes them;
-    /// Salvar writes them to the database, and closing without it keeps the database as it was.
+    /// Shows rows in a grid where the user adds, changes and deletes them; Salvar writes them to
+    /// the database, and closing without it keeps the database as it was.
     /// </summary>
     public partial class FrmGrid : Form
     {
@@ -24,9 +24,14 @@ namespace ValidaLayout.Forms
             grid.DataSource = table.Local.ToBindingList();
         }
 
+        /// <summary>Called by Salvar before the changes are written.</summary>
+        protected virtual void Apply()
+        {
+        }
+
         private void grid_ColumnAdded(object sender, DataGridViewColumnEventArgs e)
         {
-            if (e.Column.DataPropertyName == "Id")
+            if (e.Column.DataPropertyName == "Id" || e.Column.DataPropertyName == "LayoutId")
                 e.Column.Visible = false;
         }
 
@@ -40,6 +45,7 @@ namespace ValidaLayout.Forms
         {
             try
             {
+                Apply();
                 model.SaveChanges();
             }
             catch (Exception ex)

@@ -2,17 +2,6 @@ namespace ValidaLayout.Forms
 {
     partial class FrmLayoutEdit
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.lblPartner = new System.Windows.Forms.Label();
@@ -25,9 +14,6 @@ namespace ValidaLayout.Forms
             this.cbFormato = new System.Windows.Forms.ComboBox();
             this.txtDelimiter = new System.Windows.Forms.TextBox();
             this.cbEncoding = new System.Windows.Forms.ComboBox();
-            this.grid = new System.Windows.Forms.DataGridView();
-            this.btnNew = new System.Windows.Forms.Button();
-            this.btnSave = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.grid)).BeginInit();
             this.SuspendLayout();
             // 
@@ -112,39 +98,22 @@ namespace ValidaLayout.Forms
             // 
             // grid
             // 
-            this.grid.AllowUserToAddRows = false;
-            this.grid.BackgroundColor = System.Drawing.Color.White;
             this.grid.Location = new System.Drawing.Point(12, 147);
-            this.grid.Name = "grid";
             this.grid.Size = new System.Drawing.Size(760, 300);
             this.grid.TabIndex = 5;
-            this.grid.ColumnAdded += new System.Windows.Forms.DataGridViewColumnEventHandler(this.grid_ColumnAdded);
             // 
             // btnNew
             // 
             this.btnNew.Location = new System.Drawing.Point(616, 453);
-            this.btnNew.Name = "btnNew";
-            this.btnNew.Size = new System.Drawing.Size(75, 23);
             this.btnNew.TabIndex = 6;
-            this.btnNew.Text = "&Novo";
-            this.btnNew.UseVisualStyleBackColor = true;
-            this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             // 
             // btnSave
             // 
             this.btnSave.Location = new System.Drawing.Point(697, 453);
-            this.btnSave.Name = "btnSave";
-            this.btnSave.Size = new System.Drawing.Size(75, 23);
             this.btnSave.TabIndex = 7;
-            this.btnSave.Text = "&Salvar";
-            this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // FrmLayoutEdit
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(784, 488);
             this.Controls.Add(this.lblPartner);
             this.Controls.Add(this.lblName);
@@ -156,16 +125,8 @@ namespace ValidaLayout.Forms
             this.Controls.Add(this.cbFormato);
             this.Controls.Add(this.txtDelimiter);
             this.Controls.Add(this.cbEncoding);
-            this.Controls.Add(this.grid);
-            this.Controls.Add(this.btnNew);
-            this.Controls.Add(this.btnSave);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
             this.Name = "FrmLayoutEdit";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Cadastrar Layout";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmLayoutEdit_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.grid)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -182,8 +143,5 @@ namespace ValidaLayout.Forms
         private System.Windows.Forms.ComboBox cbFormato;
         private System.Windows.Forms.TextBox txtDelimiter;
         private System.Windows.Forms.ComboBox cbEncoding;
-        private System.Windows.Forms.DataGridView grid;
-        private System.Windows.Forms.Button btnNew;
-        private System.Windows.Forms.Button btnSave;
     }
 }

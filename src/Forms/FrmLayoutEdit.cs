@@ -1,16 +1,13 @@
-using System;
 using System.ComponentModel;
 using System.Linq;
-using System.Windows.Forms;
 
 namespace ValidaLayout.Forms
 {
     /// <summary>
     /// Registers a layout and its fields; FrmEdit opens an existing one in the same form.
     /// </summary>
-    public partial class FrmLayoutEdit : Form
+    public partial class FrmLayoutEdit : FrmGrid
     {
-        protected readonly Data.MyDatabaseEntities model = new Data.MyDatabaseEntities();
         Data.Layout layout;
         BindingList<Data.LayoutFields> fields;
 
@@ -36,19 +33,8 @@ namespace ValidaLayout.Forms
             grid.DataSource = fields;
         }
 
-        private void grid_ColumnAdded(object sender, DataGridViewColumnEventArgs e)
-        {
-            if (e.Column.DataPropertyName == "Id" || e.Column.DataPropertyName == "LayoutId")
-                e.Column.Visible = false;
-        }
-
-        // New rows come from this button: Mono's grid fails on its own row for new records.
-        private void btnNew_Click(object sender, EventArgs e)
-        {
-            fields.AddNew();
-        }
-
-        private void btnSave_Click(object sender, EventArgs e)
+        /// <summary>Puts the controls into the layout and the grid's rows into its fields.</summary>
+        protected override void Apply()
         {
             layout.PartnerId = (int?)cbPartner.SelectedValue ?? 0;
             layout.Name = txtName.Text;
@@ -64,21 +50,6 @@ namespace ValidaLayout.Forms
             }
             foreach (var field in fields.Except(layout.LayoutFields).ToList())
                 layout.LayoutFields.Add(field);
-            try
-            {
-                model.SaveChanges();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Erro");
-                if (ex.InnerException != null)
-                    MessageBox.Show(ex.InnerException.ToString(), "Erro");
-            }
-        }
-
-        private void FrmLayoutEdit_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            model.Dispose();
         }
     }
 }
