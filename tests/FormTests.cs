@@ -98,11 +98,8 @@ namespace Tests
                 AddRow(form, "E02", "Data inválida");
                 Click("btnSave_Click", form);
             });
-            File.WriteAllLines(Path.Combine(dir, "a.txt"), new[] { "H" });
-            main.fileNames = new[] { Get<TextBox>("txtInputFilePath").Text = Path.Combine(dir, "a.txt") };
             Get<CheckBox>("ckErrorList").Checked = true;
-            Get<CheckBox>("ckExcel").Checked = false;
-            Click("btnProcess_Click");
+            Process(DataFile("a.txt", "H"));
 
             var sheets = ReadWorkbook(Path.Combine(dir, "Banco", $"Cobranca ({id})", "Output", $"Cobranca ({id})_000.xlsx"));
             Assert.That(sheets["Tabela de Erros"], Is.EqualTo(new[]
@@ -136,10 +133,7 @@ namespace Tests
             Choose(id);
             Assert.That(Get<ComboBox>("cbLayout").Text, Is.EqualTo($"Novo ({id})"));
 
-            File.WriteAllLines(Path.Combine(dir, "a.txt"), new[] { "HAcme", "D012" });
-            main.fileNames = new[] { Get<TextBox>("txtInputFilePath").Text = Path.Combine(dir, "a.txt") };
-            Get<CheckBox>("ckExcel").Checked = false;
-            Click("btnProcess_Click");
+            Process(DataFile("a.txt", "HAcme", "D012"));
             var sheets = ReadWorkbook(Path.Combine(dir, "Banco", $"Novo ({id})", "Output", $"Novo ({id})_000.xlsx"));
             Assert.That(sheets["Header"][1], Is.EqualTo(new[] { "H", "Acme", "" }));
             Assert.That(sheets["Detail"][1], Is.EqualTo(new[] { "D", "012", "" }));
@@ -170,7 +164,7 @@ namespace Tests
         }
 
         [Test]
-        public void LayoutWithoutNameIsRefused()
+        public void LayoutWithoutNameOrPartnerIsRefused()
         {
             AddLayout("Banco", "Outro", "TXT", null, "utf-8");
             OpenMain();
@@ -178,8 +172,12 @@ namespace Tests
             {
                 AddRow(form, "Header", "Tipo", "1", "1", "1", "A", "E", "H");
                 Click("btnSave_Click", form);
-            }, DialogResult.OK, DialogResult.OK);
+                Get<TextBox>("txtName", form).Text = "Novo";
+                Get<ComboBox>("cbPartner", form).SelectedIndex = -1;
+                Click("btnSave_Click", form);
+            }, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK);
             Assert.That(messages[1], Does.Contain("CHECK"));
+            Assert.That(messages[3], Does.Contain("FOREIGN KEY"));
             using (var model = Model())
             {
                 Assert.That(model.Layout.Count(), Is.EqualTo(1));

@@ -16,22 +16,6 @@ namespace Tests
 
         string Output(int layoutId) => Path.Combine(dir, "out", "Banco", Get<ComboBox>("cbLayout").Text, "Output");
 
-        string DataFile(string name, params string[] lines)
-        {
-            File.WriteAllLines(Path.Combine(dir, name), lines);
-            return Path.Combine(dir, name);
-        }
-
-        /// <summary>Sets the state Buscar leaves, as btnSearch_Click does, and presses Processar.</summary>
-        void Process(params string[] files)
-        {
-            main.fileNames = files;
-            Get<TextBox>("txtInputFilePath").Text = files.Length > 1 ? "[Varios Arquivos]" : files[0];
-            Get<CheckBox>("ckColumFileName").Checked = files.Length > 1;
-            Get<CheckBox>("ckExcel").Checked = false;
-            Click("btnProcess_Click");
-        }
-
         int Start(string name, string formato, string delimiter, params string[] fields)
         {
             var id = AddLayout("Banco", name, formato, delimiter, "utf-8", fields);

@@ -158,6 +158,22 @@ namespace Tests
             Assert.That(seen.Count, Is.EqualTo(answers.Length), "dialogs shown");
         }
 
+        protected string DataFile(string name, params string[] lines)
+        {
+            File.WriteAllLines(Path.Combine(dir, name), lines);
+            return Path.Combine(dir, name);
+        }
+
+        /// <summary>Sets the state Buscar leaves, as btnSearch_Click does, and presses Processar.</summary>
+        protected void Process(params string[] files)
+        {
+            main.fileNames = files;
+            Get<TextBox>("txtInputFilePath").Text = files.Length > 1 ? "[Varios Arquivos]" : files[0];
+            Get<CheckBox>("ckColumFileName").Checked = files.Length > 1;
+            Get<CheckBox>("ckExcel").Checked = false;
+            Click("btnProcess_Click");
+        }
+
         protected static string Workbook(string path, params DataTable[] sheets)
         {
             var dataSet = new DataSet();
