@@ -43,6 +43,7 @@ namespace Tests
         {
             main?.Close();
             main = null;
+            Directory.Delete(dir, true);
         }
 
         protected static MyDatabaseEntities Model() => new MyDatabaseEntities();
