@@ -83,10 +83,12 @@ namespace Tests
         /// <summary>A private member of the form (main when none is given), declared in its class or a base class.</summary>
         static T Member<T>(object form, string name) where T : MemberInfo
         {
-            var type = form.GetType();
-            while (type.GetMember(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly).Length == 0)
-                type = type.BaseType;
-            return (T)type.GetMember(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)[0];
+            for (var type = form.GetType(); ; type = type.BaseType)
+            {
+                var members = type.GetMember(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (members.Length > 0)
+                    return (T)members[0];
+            }
         }
 
         protected T Get<T>(string name, object form = null) => (T)Member<FieldInfo>(form ?? main, name).GetValue(form ?? main);
@@ -95,7 +97,8 @@ namespace Tests
         protected Action<Form> OpenFile(string path, Action<string> folder = null) => form =>
         {
             var dialog = Get<CommonDialog>("owner", form);
-            folder?.Invoke((string)Get<ListView>("mwfFileView", dialog).GetType().GetProperty("CurrentFolder").GetValue(Get<ListView>("mwfFileView", dialog)));
+            var fileView = Get<ListView>("mwfFileView", dialog);
+            folder?.Invoke((string)fileView.GetType().GetProperty("CurrentFolder").GetValue(fileView));
             Get<ComboBox>("fileNameComboBox", dialog).Text = path;
             Get<Button>("openSaveButton", dialog).PerformClick();
         };

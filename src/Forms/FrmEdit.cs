@@ -4,9 +4,9 @@ namespace ValidaLayout.Forms
     public class FrmEdit : FrmLayoutEdit
     {
         public FrmEdit(int layoutId)
+            : base(layoutId)
         {
             Text = "Editar Layout";
-            Open(model.Layout.Find(layoutId));
         }
     }
 }

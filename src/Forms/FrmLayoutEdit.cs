@@ -8,22 +8,25 @@ namespace ValidaLayout.Forms
     /// </summary>
     public partial class FrmLayoutEdit : FrmGrid
     {
-        Data.Layout layout;
-        BindingList<Data.LayoutFields> fields;
+        readonly Data.Layout layout;
+        readonly BindingList<Data.LayoutFields> fields;
 
         public FrmLayoutEdit()
+            : this(null)
+        {
+        }
+
+        /// <summary>Opens the layout with that Id, or a new one when none is given.</summary>
+        protected FrmLayoutEdit(int? layoutId)
         {
             InitializeComponent();
             cbPartner.DisplayMember = "Name";
             cbPartner.ValueMember = "Id";
             cbPartner.DataSource = model.Partner.OrderBy(x => x.Name).ToList();
-            Open(new Data.Layout { Formato = "TXT", EncodingName = "utf-8" });
-        }
-
-        protected void Open(Data.Layout layout)
-        {
-            this.layout = layout;
-            if (layout.Id != 0)
+            layout = layoutId == null
+                ? new Data.Layout { Formato = "TXT", EncodingName = "utf-8" }
+                : model.Layout.Find(layoutId);
+            if (layoutId != null)
                 cbPartner.SelectedValue = layout.PartnerId;
             txtName.Text = layout.Name;
             cbFormato.Text = layout.Formato;
