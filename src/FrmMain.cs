@@ -51,6 +51,7 @@ namespace ValidaLayout
             }
             catch (Exception ex)
             {
+                model.Dispose();
                 MessageBox.Show(ex.Message, "Erro");
                 if (ex.InnerException != null)
                     MessageBox.Show(ex.InnerException.ToString(), "Erro");
@@ -75,6 +76,7 @@ namespace ValidaLayout
             if (model.Configuration.FirstOrDefault(x => x.ParameterName.Equals("outputlayoutpath")) ==
                 null)
             {
+                model.Dispose();
                 MessageBox.Show("Parametro OutputLayoutPath não cadastrado", "Erro");
                 return false;
             }
@@ -89,6 +91,7 @@ namespace ValidaLayout
             if (model.Configuration.FirstOrDefault(x => x.ParameterName.Equals("outputpath")) ==
                 null)
             {
+                model.Dispose();
                 MessageBox.Show("Parametro OutputPath não cadastrado", "Erro");
                 return false;
             }
@@ -142,9 +145,11 @@ namespace ValidaLayout
                 // Only files whose names start with the layout name and "_" are counted for the
                 // next number.
                 var fileCount = System.IO.Directory.GetFiles(myOutputfilePath, cbLayout.Text + "_*").Length;
-                // The suffix is the count of files already starting with the layout name plus "_",
-                // so with two earlier exports the new file ends in "_002.xlsx"; d3 pads the count
-                // to three digits.
+                // The suffix starts at the count of files already starting with the layout name
+                // plus "_" and skips numbers in use, so with two earlier exports the new file ends
+                // in "_002.xlsx"; d3 pads the number to three digits.
+                while (System.IO.File.Exists($@"{myFilePath}_{fileCount:d3}.xlsx"))
+                    fileCount++;
                 var newFile = $@"{myFilePath}_{fileCount:d3}.xlsx";
                 Helper.CreateExcelFile.CreateExcelDocument(myDataSet, newFile);
                 System.Diagnostics.Process.Start(newFile);
@@ -192,6 +197,7 @@ namespace ValidaLayout
             if (myDataModel.Configuration.FirstOrDefault(x => x.ParameterName.Equals("outputconvertpath")) ==
          null)
             {
+                myDataModel.Dispose();
                 MessageBox.Show("Parametro OutputConvertPath não cadastrado", "Erro");
                 return false;
             }
@@ -272,6 +278,7 @@ namespace ValidaLayout
             if (model.Configuration.FirstOrDefault(x => x.ParameterName.Equals("outputpath")) ==
         null)
             {
+                model.Dispose();
                 MessageBox.Show("Parametro OutputPath não cadastrado", "Erro");
                 return false;
             }
@@ -288,7 +295,7 @@ namespace ValidaLayout
             int layictId = int.Parse(cbLayout.SelectedValue.ToString());
             string filePath = new Class.Converter(pgBar).
                 Convert(layictId, fileNames, ckDefaultDestination.Checked ? null : txtDestination.Text, null,
-                    int.Parse(txtLineNumber.Text), ckLimitRows.Checked, ckMaxLength.Checked,
+                    ckLimitRows.Checked ? int.Parse(txtLineNumber.Text) : 0, ckLimitRows.Checked, ckMaxLength.Checked,
                     ckErrorList.Checked, ckColumName.Checked,
                     ckOriginalFile.Checked, ckColumFileName.Checked);
 
@@ -321,6 +328,9 @@ namespace ValidaLayout
 
         private void removerLayoutToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!ValidateSearch())
+                return;
+
             DialogResult dialogResult = MessageBox.Show("Deseja realmente remover este Layout?", "Valida Layout", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dialogResult == DialogResult.No)
                 return;
@@ -338,6 +348,7 @@ namespace ValidaLayout
 
             //Registra no Log              
             Class.MyLog.WriteLog($"Removeu o layout {layoutId}-{layout.Name}");
+            model.Dispose();
 
             // Reloads the partners, and through their binding the layout list, so the removed
             // layout disappears from the combo.
@@ -405,7 +416,9 @@ namespace ValidaLayout
             string filePath = System.IO.Path.Combine(outputPath, cbLayout.Text);
             int fileCount = System.IO.Directory.GetFiles(outputPath, cbLayout.Text + "_*").Length;
             // Numbered like the layout export: with three earlier conversions in the folder the
-            // name ends in "_003.txt".
+            // name ends in "_003.txt", and a number in use is skipped.
+            while (System.IO.File.Exists($@"{filePath}_{fileCount:d3}.txt"))
+                fileCount++;
             var newFileName = $@"{filePath}_{fileCount:d3}.txt";
 
             // Cells are trimmed on both sides before padding, so padding is counted from the
@@ -434,15 +447,16 @@ namespace ValidaLayout
                             {
                                 // The counter starts at -1 and is raised before use, so the first
                                 // field reads column 0. Columns are taken by position, so the
-                                // sheet's column order must match the layout's field order.
-                                string test = myrow[i += 1].ToString();
+                                // sheet's column order must match the layout's field order; a
+                                // column the sheet lacks counts as an empty cell.
+                                string test = (i += 1) < myrow.Count ? myrow[i].ToString() : "";
                                 // Each cell is fitted to the field size. Position "D" selects
                                 // Side.Right and any other value Side.Left. Numeric fields ("N")
                                 // are padded with '0' and all others with spaces.
                                 newRecord += global::Helper.String.StringHelper.ForFile(
                                    test, field.Size,
-                                   field.Position.Equals("D") ? global::Helper.Enum.Side.Right : global::Helper.Enum.Side.Left,
-                                   field.FieldType.Equals("N") ? '0' : ' ');
+                                   "D".Equals(field.Position) ? global::Helper.Enum.Side.Right : global::Helper.Enum.Side.Left,
+                                   "N".Equals(field.FieldType) ? '0' : ' ');
                             }
                             catch
                             {
@@ -525,6 +539,7 @@ namespace ValidaLayout
             }
             catch (Exception ex)
             {
+                model.Dispose();
                 MessageBox.Show(ex.Message, "Erro");
                 if (ex.InnerException != null)
                     MessageBox.Show(ex.InnerException.ToString(), "Erro");
@@ -539,6 +554,7 @@ namespace ValidaLayout
                 model.Configuration.FirstOrDefault(x => x.ParameterName.Equals("outputpath"));
             if (myOutputFile == null)
             {
+                model.Dispose();
                 MessageBox.Show("Parametro OutputPath não cadastrado", "Erro");
                 return;
             }
@@ -572,8 +588,11 @@ namespace ValidaLayout
 
             var layoutFields = layout.LayoutFields.GroupBy(x => x.LayoutType);
 
-            string outputPath = model.Configuration.First(x => x.ParameterName.Equals("outputpath")).ParameterValue.ToLower();
-            outputPath = System.IO.Path.Combine(outputPath, cbPartner.Text + @"\", cbLayout.Text + @"\Output\");
+            // The Output folder is only where the dialog opens, so a missing "outputpath" is passed over.
+            string outputPath = model.Configuration.FirstOrDefault(x => x.ParameterName.Equals("outputpath"))?.ParameterValue.ToLower();
+            if (outputPath != null)
+                outputPath = System.IO.Path.Combine(outputPath, cbPartner.Text + @"\", cbLayout.Text + @"\Output\");
+            model.Dispose();
 
             //Monta o OpenFileDialog para pesquisa de arquivos
             OpenFileDialog openFileDialog1 = new OpenFileDialog
@@ -642,6 +661,9 @@ namespace ValidaLayout
 
         private void gerarLayoutVazioToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!ValidateSearch() || !ValidateOpenDirectory())
+                return;
+
             int layictId = int.Parse(cbLayout.SelectedValue.ToString());
             string filePath = new Class.Converter(pgBar).
                 ConvertToEmpty(layictId, fileNames, null, $"Layout Modelo {cbLayout.Text}");

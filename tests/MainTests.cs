@@ -37,6 +37,9 @@ namespace Tests
         [Test]
         public void RemoveLayoutAsksFirst()
         {
+            OpenMain();
+            WithDialogs(() => Click("removerLayoutToolStripMenuItem_Click"), DialogResult.OK);
+            Assert.That(messages, Is.EqualTo(new[] { "Nenhum Layout Selecionado" }));
             var id = AddLayout("Banco", "Cobranca", "TXT", null, "utf-8", "Header|Tipo|1|1|A|E|H");
             var other = AddLayout("Banco", "Retorno", "TXT", null, "utf-8");
             OpenMain();

@@ -29,9 +29,14 @@ namespace Tests
         public void ProcessPutsEachLineInTheSheetOfItsRecordType()
         {
             var id = Start("Cobranca", "TXT", null, Cobranca);
+            // No row limit typed; and of earlier workbooks _000 was deleted, _001 stays.
+            Get<TextBox>("txtLineNumber").Text = "";
+            var older = Path.Combine(Directory.CreateDirectory(Output(id)).FullName, $"Cobranca ({id})_001.xlsx");
+            File.WriteAllText(older, "older");
             Process(DataFile("cobranca.txt", "HAcme ", "D0012", "D0034XX", "D1", "Xlixo", "T002"));
 
-            var sheets = ReadWorkbook(Path.Combine(Output(id), $"Cobranca ({id})_000.xlsx"));
+            Assert.That(File.ReadAllText(older), Is.EqualTo("older"));
+            var sheets = ReadWorkbook(Path.Combine(Output(id), $"Cobranca ({id})_002.xlsx"));
             Assert.That(sheets.Keys, Is.EqualTo(new[] { "Header", "Detail", "Trailer" }));
             Assert.That(sheets["Header"], Is.EqualTo(new[] { new[] { "1", "2", "Erro" }, new[] { "H", "Acme ", "" } }));
             Assert.That(sheets["Detail"].Skip(1), Is.EqualTo(new[]
@@ -105,7 +110,13 @@ namespace Tests
         [Test]
         public void EmptyLayoutFilledAndConvertedGivesItsRecords()
         {
-            var id = Start("Cobranca", "TXT", null, Cobranca);
+            OpenMain();
+            WithDialogs(() => Click("gerarLayoutVazioToolStripMenuItem_Click"), DialogResult.OK);
+            var id = AddLayout("Banco", "Cobranca", "TXT", null, "utf-8", Cobranca);
+            OpenMain();
+            WithDialogs(() => Click("gerarLayoutVazioToolStripMenuItem_Click"), DialogResult.OK);
+            Assert.That(messages, Is.EqualTo(new[] { "Nenhum Layout Selecionado", "Parametro OutputPath não cadastrado" }));
+            SetConfig("outputpath", Path.Combine(dir, "out"));
             SetConfig("outputconvertpath", Path.Combine(dir, "conv"));
             Get<CheckBox>("ckExcel").Checked = false;
             Click("gerarLayoutVazioToolStripMenuItem_Click");

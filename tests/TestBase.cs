@@ -57,7 +57,7 @@ namespace Tests
             }
         }
 
-        /// <summary>Adds a layout (and its partner when new); each field is "LayoutType|Description|Start|Size|FieldType|Position|Value".</summary>
+        /// <summary>Adds a layout (and its partner when new); each field is "LayoutType|Description|Start|Size|FieldType|Position|Value", an empty Position left unset.</summary>
         protected static int AddLayout(string partner, string name, string formato, string delimiter, string encoding, params string[] fields)
         {
             using (var model = Model())
@@ -66,7 +66,7 @@ namespace Tests
                 model.SaveChanges();
                 var layout = model.Layout.Add(new Layout { PartnerId = owner.Id, Name = name, Formato = formato, Delimiter = delimiter, EncodingName = encoding });
                 foreach (var f in fields.Select(x => x.Split('|')))
-                    layout.LayoutFields.Add(new LayoutFields { LayoutType = f[0], Description = f[1], Start = int.Parse(f[2]), Size = int.Parse(f[3]), Finish = int.Parse(f[2]) + int.Parse(f[3]) - 1, FieldType = f[4], Position = f[5], Value = f[6] });
+                    layout.LayoutFields.Add(new LayoutFields { LayoutType = f[0], Description = f[1], Start = int.Parse(f[2]), Size = int.Parse(f[3]), Finish = int.Parse(f[2]) + int.Parse(f[3]) - 1, FieldType = f[4], Position = f[5] == "" ? null : f[5], Value = f[6] });
                 model.SaveChanges();
                 return layout.Id;
             }

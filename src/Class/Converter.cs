@@ -86,7 +86,11 @@ namespace ValidaLayout.Class
                     model.Partner.Find(layout.PartnerId).Name, layoutName, "Output");
                 Directory.CreateDirectory(folder);
                 var name = fileName ?? layoutName;
-                var newFile = Path.Combine(folder, $"{name}_{Directory.GetFiles(folder, name + "_*").Length:d3}.xlsx");
+                // Numbered as FrmMain numbers its files: from the count of earlier ones, skipping numbers in use.
+                var fileCount = Directory.GetFiles(folder, name + "_*").Length;
+                while (File.Exists(Path.Combine(folder, $"{name}_{fileCount:d3}.xlsx")))
+                    fileCount++;
+                var newFile = Path.Combine(folder, $"{name}_{fileCount:d3}.xlsx");
                 Helper.CreateExcelFile.CreateExcelDocument(dataSet, newFile);
                 return newFile;
             }
