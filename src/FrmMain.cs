@@ -539,7 +539,6 @@ namespace ValidaLayout
             }
             catch (Exception ex)
             {
-                model.Dispose();
                 MessageBox.Show(ex.Message, "Erro");
                 if (ex.InnerException != null)
                     MessageBox.Show(ex.InnerException.ToString(), "Erro");
@@ -554,7 +553,6 @@ namespace ValidaLayout
                 model.Configuration.FirstOrDefault(x => x.ParameterName.Equals("outputpath"));
             if (myOutputFile == null)
             {
-                model.Dispose();
                 MessageBox.Show("Parametro OutputPath não cadastrado", "Erro");
                 return;
             }
@@ -592,7 +590,6 @@ namespace ValidaLayout
             string outputPath = model.Configuration.FirstOrDefault(x => x.ParameterName.Equals("outputpath"))?.ParameterValue.ToLower();
             if (outputPath != null)
                 outputPath = System.IO.Path.Combine(outputPath, cbPartner.Text + @"\", cbLayout.Text + @"\Output\");
-            model.Dispose();
 
             //Monta o OpenFileDialog para pesquisa de arquivos
             OpenFileDialog openFileDialog1 = new OpenFileDialog
