@@ -212,10 +212,10 @@ namespace ValidaLayout
                 return;
 
             //seleciona o layout selecionado
-            var layictId = int.Parse(cbLayout.SelectedValue.ToString());
+            var layoutId = int.Parse(cbLayout.SelectedValue.ToString());
 
             //Popula o layout do repository em memoria      
-            var myLayout = new Data.MyDatabaseEntities().Layout.Find(layictId);
+            var myLayout = new Data.MyDatabaseEntities().Layout.Find(layoutId);
 
             //Monta o OpenFileDialog para pesquisa de arquivos
             var myOpenFileDialog = new OpenFileDialog
@@ -292,9 +292,9 @@ namespace ValidaLayout
             if (!ValidateProcess())
                 return;
 
-            int layictId = int.Parse(cbLayout.SelectedValue.ToString());
+            int layoutId = int.Parse(cbLayout.SelectedValue.ToString());
             string filePath = new Class.Converter(pgBar).
-                Convert(layictId, fileNames, ckDefaultDestination.Checked ? null : txtDestination.Text, null,
+                Convert(layoutId, fileNames, ckDefaultDestination.Checked ? null : txtDestination.Text, null,
                     ckLimitRows.Checked ? int.Parse(txtLineNumber.Text) : 0, ckLimitRows.Checked, ckMaxLength.Checked,
                     ckErrorList.Checked, ckColumName.Checked,
                     ckOriginalFile.Checked, ckColumFileName.Checked);
@@ -394,12 +394,12 @@ namespace ValidaLayout
         private void ConvertFileToLayout(string sourcePath)
         {
             //seleciona o layout selecionado
-            var layictId = int.Parse(cbLayout.SelectedValue.ToString());
+            var layoutId = int.Parse(cbLayout.SelectedValue.ToString());
 
             //Popula o layout do repository em memoria      
             var model = new Data.MyDatabaseEntities();
 
-            var layout = model.Layout.Find(layictId);
+            var layout = model.Layout.Find(layoutId);
 
 
             // Fields are grouped by record type, and each group corresponds to one worksheet.
@@ -661,9 +661,9 @@ namespace ValidaLayout
             if (!ValidateSearch() || !ValidateOpenDirectory())
                 return;
 
-            int layictId = int.Parse(cbLayout.SelectedValue.ToString());
+            int layoutId = int.Parse(cbLayout.SelectedValue.ToString());
             string filePath = new Class.Converter(pgBar).
-                ConvertToEmpty(layictId, fileNames, null, $"Layout Modelo {cbLayout.Text}");
+                ConvertToEmpty(layoutId, fileNames, null, $"Layout Modelo {cbLayout.Text}");
 
             if (ckExcel.Checked)
                 System.Diagnostics.Process.Start(filePath);
