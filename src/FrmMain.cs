@@ -425,14 +425,12 @@ namespace ValidaLayout
             // trimmed text.
             var myQuery = new LinqToExcel.ExcelQueryFactory(sourcePath) { TrimSpaces = LinqToExcel.Query.TrimSpacesType.Both };
 
-            foreach (var LayoutFields in layoutFields)
+            foreach (var myDefinition in layoutFields)
             {
-                var myDefinition = LayoutFields;
-
                 // Sheets are looked up by the LayoutType key, the same name the layout export
                 // gives each table, so an exported layout sheet can be filled in and converted
                 // back.
-                var mySheet = myQuery.Worksheet(LayoutFields.Key).ToList();
+                var mySheet = myQuery.Worksheet(myDefinition.Key).ToList();
 
                 foreach (var myrow in mySheet)
                 {
