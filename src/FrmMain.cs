@@ -447,12 +447,12 @@ namespace ValidaLayout
                                 // field reads column 0. Columns are taken by position, so the
                                 // sheet's column order must match the layout's field order; a
                                 // column the sheet lacks counts as an empty cell.
-                                string test = (i += 1) < myrow.Count ? myrow[i].ToString() : "";
+                                string cellText = (i += 1) < myrow.Count ? myrow[i].ToString() : "";
                                 // Each cell is fitted to the field size. Position "D" selects
                                 // Side.Right and any other value Side.Left. Numeric fields ("N")
                                 // are padded with '0' and all others with spaces.
                                 newRecord += global::Helper.String.StringHelper.ForFile(
-                                   test, field.Size,
+                                   cellText, field.Size,
                                    "D".Equals(field.Position) ? global::Helper.Enum.Side.Right : global::Helper.Enum.Side.Left,
                                    "N".Equals(field.FieldType) ? '0' : ' ');
                             }
